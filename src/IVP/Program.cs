@@ -14,7 +14,7 @@ namespace IVP
 
             StreamWriter log = null;
             string msgErrore = string.Empty;
-            string filePath = args[1];
+            string filePath = args[args.Length - 1];
             
             string xmlFile = Path.GetFileNameWithoutExtension(filePath) + ".xml";
             xmlFile = Path.Combine(Path.GetDirectoryName(filePath), xmlFile);

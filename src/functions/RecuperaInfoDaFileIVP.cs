@@ -290,6 +290,10 @@ namespace IVP
                             errMsg = string.Format("Ho trovato {0} riquadri VP: non sono congruenti con la liquidazione mensile o trimestrale da inviare", liqIva.ListaQuadroVP.Count);
                         }
                     }
+                    else
+                    {
+                        errMsg = string.Format("Il file {0} è vuoto", nomeFileDaAnalizzare);
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -337,7 +341,12 @@ namespace IVP
                 comunicazione.Intestazione.CodiceCaricaSpecified = true;
 
                 bool nonOk;
-                comunicazione.Intestazione.CodiceCarica = GetCodiceCaricaDichiaranteIntestazione(liqIva.Fronte.CodiceCaricaDichiarante, out nonOk);
+                comunicazione.Intestazione.CodiceCarica = GetCodiceCaricaDichiaranteIntestazione(liqIva.Fronte.CodiceCaricaDichiarante ?? string.Empty, out nonOk);
+                if (nonOk)
+                {
+                    errMsg = string.Format("E' stato inserito un valore 'Codice carica del dichiarante' non valido: {0}", liqIva.Fronte.CodiceCaricaDichiarante);
+                    return false;
+                }
             }
 
 
@@ -351,6 +360,12 @@ namespace IVP
             comunicazione.Comunicazione.Frontespizio.CodiceFiscale = liqIva.Fronte.CodiceFiscale;
             comunicazione.Comunicazione.Frontespizio.AnnoImposta = liqIva.Fronte.AnnoImposta;
             comunicazione.Comunicazione.Frontespizio.PartitaIVA = liqIva.Fronte.PartitaIVA;
+
+            if (string.IsNullOrEmpty(liqIva.Fronte.CodiceFiscale))
+            {
+                errMsg = "Non ho trovato il codice fiscale del frontespizio";
+                return false;
+            }
 
 
             /* Gestione PIVAControllante */
@@ -445,7 +460,7 @@ namespace IVP
                 comunicazione.Comunicazione.Frontespizio.ImpegnoPresentazioneSpecified = true;
 
                 bool nonOk;
-                comunicazione.Comunicazione.Frontespizio.ImpegnoPresentazione = GetImpegnoPresentazione(liqIva.Fronte.ImpegnoPresentazione, out nonOk);
+                comunicazione.Comunicazione.Frontespizio.ImpegnoPresentazione = GetImpegnoPresentazione(liqIva.Fronte.ImpegnoPresentazione ?? string.Empty, out nonOk);
                 if (nonOk)
                 {
                     errMsg = string.Format("E' stato inserito un valore 'Impegno alla presentazione' non valido: {0}", liqIva.Fronte.ImpegnoPresentazione);
@@ -532,6 +547,11 @@ namespace IVP
 
                         bool nonOk;
                         datiContabili.EventiEccezionali = GetEventiEccRiqVP(quadroVPInAnalisi.EventiEccezionali, out nonOk);
+                        if (nonOk)
+                        {
+                            errMsg = string.Format("E' stato inserito un valore 'Eventi eccezionali' non valido: {0}", quadroVPInAnalisi.EventiEccezionali);
+                            break;
+                        }
                     }
 
 

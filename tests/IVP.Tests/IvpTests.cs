@@ -9,14 +9,14 @@ namespace IVP.Tests
         private const string Intestazione = "FILEXML=IT01234567890_LI_00001.xml\n[PAG1]\nRFS011=2017\nRFS021=01234567890\n";
 
         /* Esegue il programma come da riga di comando e restituisce il contenuto del .log e del .xml (null se non generato) */
-        private static (string log, string xml) Esegui(string contenuto, string fileIngresso = null)
+        private static (string log, string xml) Esegui(string contenuto, string fileIngresso = null, bool soloFile = false)
         {
             string cartella = Directory.CreateTempSubdirectory("ivp").FullName;
             string file = Path.Combine(cartella, "liquidazione.txt");
             if (fileIngresso != null) File.Copy(fileIngresso, file);
             if (contenuto != null) File.WriteAllText(file, contenuto);
 
-            typeof(IvpBase).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "IVP", file } });
+            typeof(IvpBase).Assembly.EntryPoint.Invoke(null, new object[] { soloFile ? new[] { file } : new[] { "IVP", file } });
 
             string xml = Path.Combine(cartella, "liquidazione.xml");
             return (File.ReadAllText(Path.Combine(cartella, "liquidazione.log")), File.Exists(xml) ? File.ReadAllText(xml) : null);
@@ -35,20 +35,28 @@ namespace IVP.Tests
             Assert.Equal(2, xml.Split("<Modulo>").Length - 1);
             Assert.Contains("<TotaleOperazioniAttive>10000,00</TotaleOperazioniAttive>", xml);
             Assert.Contains("<ImportoACredito>220,00</ImportoACredito>", xml);
+
+            /* Con il solo file come argomento */
+            Assert.Contains("avvenuta con successo", Esegui(null, Path.Combine(AppContext.BaseDirectory, "liquidazione.txt"), true).log);
         }
 
         [Theory]
         [InlineData(null, "Non ho trovato il file")]
+        [InlineData("", "è vuoto")]
+        [InlineData("FILEXML=IT01234567890_LI_00001.xml\n[PAG1]\nRFS011=2017\n[PAG2]\nRVP011=1\n", "Non ho trovato il codice fiscale")]
         [InlineData("FILEXML=IT01234567890_LI_00001.xml\n[PAG2]\nRVP011=1\n", "Non ho trovato i dati del frontespizio")]
         [InlineData(Intestazione + "RFS001=01234567890\n", "Ho trovato 0 riquadri VP")]
         [InlineData(Intestazione + "RFS001=01234567890\n[PAG2]\n[PAG3]\n[PAG4]\n[PAG5]\n[PAG6]\n[PAG7]\n", "Ho trovato 6 riquadri VP")]
         [InlineData(Intestazione + "RFS001=01234567890\n[PAG2]\nRVP011=1\nRVP021=mille\n", "mille")]
         [InlineData(Intestazione + "RFS001=01234567890\nRFS032=14\n[PAG2]\nRVP011=1\n", "'Ultimo mese' non valido: 14")]
         [InlineData(Intestazione + "RFS001=01234567890\nRFS041=RSSMRA70A01H501S\nRFS042=10\n[PAG2]\nRVP011=1\n", "'Codice carica del dichiarante' non valido: 10")]
+        [InlineData(Intestazione + "RFS001=01234567890\nRFS041=RSSMRA70A01H501S\n[PAG2]\nRVP011=1\n", "'Codice carica del dichiarante' non valido")]
         [InlineData(Intestazione + "RFS001=01234567890\nRFS071=RSSMRA70A01H501S\nRFS081=3\n[PAG2]\nRVP011=1\n", "'Impegno alla presentazione' non valido: 3")]
+        [InlineData(Intestazione + "RFS001=01234567890\nRFS071=RSSMRA70A01H501S\n[PAG2]\nRVP011=1\n", "'Impegno alla presentazione' non valido")]
         [InlineData(Intestazione + "RFS001=01234567890\n[PAG2]\nRVP021=1\n", "o il valore 'Mese' o il valore 'Trimestre'")]
         [InlineData(Intestazione + "RFS001=01234567890\n[PAG2]\nRVP011=13\n", "'Mese' non valido: 13")]
         [InlineData(Intestazione + "RFS001=01234567890\n[PAG2]\nRVP012=6\n", "'Trimestre' non valido: 6")]
+        [InlineData(Intestazione + "RFS001=01234567890\n[PAG2]\nRVP011=1\nRVP014=5\n", "'Eventi eccezionali' non valido: 5")]
         public void ErroriScrittiNelLogSenzaXml(string contenuto, string errore)
         {
             var (log, xml) = Esegui(contenuto);
