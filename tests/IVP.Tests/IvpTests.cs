@@ -43,7 +43,7 @@ namespace IVP.Tests
         [Theory]
         [InlineData(null, "Non ho trovato il file")]
         [InlineData("", "è vuoto")]
-        [InlineData("FILEXML=IT01234567890_LI_00001.xml\n[PAG1]\nRFS011=2017\n[PAG2]\nRVP011=1\n", "Non ho trovato il codice fiscale")]
+        [InlineData(Intestazione + "[PAG2]\nRVP011=1\n", "Non ho trovato il codice fiscale")]
         [InlineData("FILEXML=IT01234567890_LI_00001.xml\n[PAG2]\nRVP011=1\n", "Non ho trovato i dati del frontespizio")]
         [InlineData(Intestazione + "RFS001=01234567890\n", "Ho trovato 0 riquadri VP")]
         [InlineData(Intestazione + "RFS001=01234567890\n[PAG2]\n[PAG3]\n[PAG4]\n[PAG5]\n[PAG6]\n[PAG7]\n", "Ho trovato 6 riquadri VP")]
