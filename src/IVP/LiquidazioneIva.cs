@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using m = IVP;
-
 namespace IVP
 {
     class Frontespizio
