@@ -1032,7 +1032,7 @@ namespace IVP
         /// <returns>true se nessun errore o false se ci sono errori</returns>
         private static bool GeneraXml(Fornitura comunicazione, string nomefileXml, out string errMsg)
         {
-            bool erroreSerializzazione = false;
+            bool serializzazioneOk = false;
             errMsg = string.Empty;
             StreamWriter swXmlFile = null;
 
@@ -1058,7 +1058,7 @@ namespace IVP
                 {
                     xmlSerializer.Serialize(swXmlFile, comunicazione);
                     swXmlFile.Close();
-                    erroreSerializzazione = true;
+                    serializzazioneOk = true;
                 }
                 catch (Exception exc)
                 {
@@ -1071,7 +1071,7 @@ namespace IVP
                         errMsg = exc.Message;
                     }
 
-                    erroreSerializzazione = false;
+                    serializzazioneOk = false;
                 }
 
 
@@ -1087,10 +1087,10 @@ namespace IVP
                     errMsg = exc.Message;
                 }
 
-                erroreSerializzazione = false;
+                serializzazioneOk = false;
             }
 
-            return erroreSerializzazione;
+            return serializzazioneOk;
         }
 
         #endregion
