@@ -324,7 +324,7 @@ namespace IVP
         {
             bool isGruppoPresente = false;              // Flag di sistema: Indica che va compilato il campo "Gruppo IVA"
             bool isUltimoMesePresente = false;          // Flag di sistema: Indica che va compilato il campo "Ultimo Mese"
-            bool isLiquidazioneMensile = false;
+            bool isLiquidazioneGruppo = false;
 
             errMsg = string.Empty;
 
@@ -413,7 +413,7 @@ namespace IVP
                 comunicazione.Comunicazione.Frontespizio.LiquidazioneGruppoSpecified = true;
                 comunicazione.Comunicazione.Frontespizio.LiquidazioneGruppo = Convert.ToSByte(liqIva.Fronte.LiquidazioneGruppo);
                 
-                isLiquidazioneMensile = true;
+                isLiquidazioneGruppo = true;
             }
 
 
@@ -636,7 +636,7 @@ namespace IVP
                 if (!string.IsNullOrEmpty(quadroVPInAnalisi.VersamentiAutoUE))
                 {
                     /* Non compilato se dichiaro tramite gruppo iva */
-                    if (! isLiquidazioneMensile)
+                    if (! isLiquidazioneGruppo)
                     {
                         datiContabili.VersamentiAutoUE = quadroVPInAnalisi.VersamentiAutoUE;
                     }
@@ -647,7 +647,7 @@ namespace IVP
                 if (!string.IsNullOrEmpty(quadroVPInAnalisi.CreditiImposta))
                 {
                     /* Non blocca elaborazione, ma in caso non deve essere inserito lo stesso */
-                    if (! isLiquidazioneMensile)
+                    if (! isLiquidazioneGruppo)
                     {
                         if (Convert.ToInt16(quadroVPInAnalisi.Trimestre) != 5 || quadroVPInAnalisi.Subfornitura)
                         {
@@ -662,7 +662,7 @@ namespace IVP
                 if (!string.IsNullOrEmpty(quadroVPInAnalisi.InteressiDovuti))
                 {
                     /* Non compilato se dichiaro tramite gruppo iva oppure se il trimestre dichiarato è IV o V*/
-                    if (! isLiquidazioneMensile && (Convert.ToInt16(quadroVPInAnalisi.Trimestre) != 4 && Convert.ToInt16(quadroVPInAnalisi.Trimestre) != 5))
+                    if (! isLiquidazioneGruppo && (Convert.ToInt16(quadroVPInAnalisi.Trimestre) != 4 && Convert.ToInt16(quadroVPInAnalisi.Trimestre) != 5))
                     {
                         datiContabili.InteressiDovuti = quadroVPInAnalisi.InteressiDovuti;
                     }
