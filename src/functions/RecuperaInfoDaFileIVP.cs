@@ -58,8 +58,8 @@ namespace IVP
 
                     if (righeDaFile.Length != 0)
                     {
-                        string annoImposta = string.Empty;
-                        string data = string.Empty;
+                        string identificativo = string.Empty;
+                        string giorno = string.Empty;
                         string mese = string.Empty;
                         string anno = string.Empty;
 
@@ -77,7 +77,7 @@ namespace IVP
                                 if (rigaInAnalisi == "[PAG1]")
                                 {
                                     fronte = new Frontespizio();
-                                    fronte.Identificativo = annoImposta;
+                                    fronte.Identificativo = identificativo;
                                 }
                                 else
                                 /* Sono sui quadri VP */
@@ -105,7 +105,7 @@ namespace IVP
                                 {
                                     /* Intestazione */
                                     case "FILEXML":
-                                        annoImposta = campoDaFile[1].Split('_')[2].PadRight(5).Substring(0, 5);
+                                        identificativo = campoDaFile[1].Split('_')[2].PadRight(5).Substring(0, 5);
                                         break;
 
                                     /* Frontespizio */
@@ -164,7 +164,7 @@ namespace IVP
                                         break;
 
                                     case "RFS091GG":
-                                        data = campoDaFile[1];
+                                        giorno = campoDaFile[1];
                                         break;
 
                                     case "RFS091MM":
@@ -270,7 +270,7 @@ namespace IVP
                         /* Mi sono trovato un frontespizio: ne finalizzo il suo caricamento */
                         if (fronte != null)
                         {
-                            fronte.DataImpegno = string.Format("{0}{1}{2}", data, mese, anno);
+                            fronte.DataImpegno = string.Format("{0}{1}{2}", giorno, mese, anno);
                             liqIva.Fronte = fronte;
                         } else
                         {
